@@ -31,6 +31,6 @@ namespace PassGen.My
 
     internal static class MySettingsProperty
     {
-        internal static MySettings Settings { get; } = (MySettings)SettingsBase.Synchronized(new MySettings());
+        internal static MySettings Settings { get; } = new MySettings();
     }
 }

@@ -51,7 +51,8 @@ namespace PassGen.Tests
             MySettingsProperty.Settings.Reload();
             Assert.Equal("xy", MySettingsProperty.Settings.AllowedChar);
             form.Button1.PerformClick();
-            Assert.Equal(new[] { 'x', 'y' }, form.TextBox1.Text.Distinct().OrderBy(c => c));
+            Assert.Equal(5, form.TextBox1.Text.Length);
+            Assert.All(form.TextBox1.Text, c => Assert.Contains(c, "xy"));
         }
 
         [Fact]
