@@ -41,8 +41,8 @@ namespace PassGen
                 if (len < 4)
                 {
                     // Shown when len is below 4. The track bar range is 5 to 100 and Form1_Load
-                    // sets len to 5, so this branch is reached only if a stored length below 4 is
-                    // loaded and used before the form's Load event resets it.
+                    // puts the stored length on it, so this branch is reached only if a stored
+                    // length below 4 is loaded and used before the form's Load event.
                     _ = MessageBox.Show($"Please choose a password length. That length must be a value between {4} and {int.MaxValue}. Note: values above 1,000 might take a LONG TIME to process on some computers.");
                     return;
                 }
@@ -88,9 +88,8 @@ namespace PassGen
             TextBox2.Text = My.MySettingsProperty.Settings.AllowedChar;
             Label3.Text = "Copyright (c) PassGen " + Conversions.ToString(System.DateTime.Now.Year) + " All right reserved";
             possibleChars = My.MySettingsProperty.Settings.AllowedChar;
-            // This overrides the saved length read in the constructor. Until the track bar moves,
-            // len is 5 even when the bar shows another value.
-            len = 5;
+            // Puts the bar back at the saved length read in the constructor.
+            TrackBar1.Value = len;
         }
 
         private void TextBox2_TextChanged(object sender, EventArgs e)
@@ -104,6 +103,12 @@ namespace PassGen
 
         private void TrackBar1_ValueChanged(object sender, EventArgs e)
         {
+            // Mono raises ValueChanged while InitializeComponent sets the bar's range; the saved
+            // length is left alone until the window exists and Form1_Load puts it on the bar.
+            if (!IsHandleCreated)
+            {
+                return;
+            }
             Label4.Text = "Length: (" + Conversions.ToString(TrackBar1.Value) + ")";
             // Saves the length on every change of the bar, so the last position persists between
             // runs.
@@ -114,7 +119,7 @@ namespace PassGen
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://sample-author.example");
+            Process.Start(new ProcessStartInfo("http://sample-author.example") { UseShellExecute = true });
         }
     }
 }

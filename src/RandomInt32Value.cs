@@ -12,7 +12,7 @@ namespace PassGen
         public int GetRandomInt()
         {
             var randomBytes = new byte[4];
-            var rngProvider = new RNGCryptoServiceProvider();
+            using var rngProvider = new RNGCryptoServiceProvider();
             rngProvider.GetBytes(randomBytes);
 
             // Convert 4 bytes into a 32-bit integer value.

@@ -10,7 +10,8 @@ using Xunit;
 
 namespace PassGen.Tests
 {
-    // Drives the real window as a user would; each test starts from the same saved allowed characters.
+    // Drives the real window as a user would; each test starts from the same saved allowed characters
+    // and length.
     public class MainTests : IDisposable
     {
         private readonly Main form;
@@ -18,6 +19,7 @@ namespace PassGen.Tests
         public MainTests()
         {
             MySettingsProperty.Settings.AllowedChar = "abc";
+            MySettingsProperty.Settings.PassLenght = 5;
             MySettingsProperty.Settings.Save();
             form = new Main();
             form.Show();
