@@ -51,11 +51,7 @@ namespace PassGen
                 var password = new StringBuilder();
 
                 // Loop and generate each "char" that will go into the password
-                var loopTo = checked(len - 1);
-                // Builds exactly len characters, one random draw per character; checked arithmetic
-                // throws on overflow and lands in the catch below, which reports it in a message
-                // box.
-                for (int i = 0; i <= loopTo; i = checked(i + 1))
+                for (int i = 0; i < len; i++)
                 {
 
                     // Get a cryptographically random Int32 value (see RandomInt32Value.GetRandomInt)
@@ -77,8 +73,7 @@ namespace PassGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var errMess = ex;
-                _ = MessageBox.Show($"An error has occurred while trying to generate random password! Technical description: {errMess.Message.ToString()}");
+                _ = MessageBox.Show($"An error has occurred while trying to generate random password! Technical description: {ex.Message}");
                 ProjectData.ClearProjectError();
             }
         }

@@ -16,8 +16,7 @@ namespace PassGen
             rngProvider.GetBytes(randomBytes);
 
             // Convert 4 bytes into a 32-bit integer value.
-            int randomInt32Value = BitConverter.ToInt32(randomBytes, 0);
-            return randomInt32Value;
+            return BitConverter.ToInt32(randomBytes, 0);
         }
     }
 }
