@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System;
 using System.ComponentModel;
@@ -62,7 +61,7 @@ namespace PassGen
             // 
             Button1.BackColor = SystemColors.ControlDarkDark;
             Button1.FlatStyle = FlatStyle.Popup;
-            Button1.Font = new Font("Arial", 14.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button1.Font = new Font("Arial", 14.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button1.Location = new Point(12, 164);
             Button1.Name = "Button1";
             Button1.Size = new Size(479, 48);
@@ -74,7 +73,7 @@ namespace PassGen
             // 
             TextBox1.BackColor = SystemColors.ControlDarkDark;
             TextBox1.BorderStyle = BorderStyle.None;
-            TextBox1.Font = new Font("Arial", 13.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            TextBox1.Font = new Font("Arial", 13.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             TextBox1.Location = new Point(12, 138);
             TextBox1.Name = "TextBox1";
             TextBox1.Size = new Size(479, 20);
@@ -84,7 +83,7 @@ namespace PassGen
             // 
             TextBox2.BackColor = SystemColors.ControlDarkDark;
             TextBox2.BorderStyle = BorderStyle.None;
-            TextBox2.Font = new Font("Arial", 13.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            TextBox2.Font = new Font("Arial", 13.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             TextBox2.Location = new Point(12, 29);
             TextBox2.Name = "TextBox2";
             TextBox2.Size = new Size(479, 20);
@@ -93,7 +92,7 @@ namespace PassGen
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Label1.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label1.Location = new Point(9, 9);
             Label1.Name = "Label1";
             Label1.Size = new Size(102, 16);
@@ -103,7 +102,7 @@ namespace PassGen
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Label2.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label2.Location = new Point(9, 119);
             Label2.Name = "Label2";
             Label2.Size = new Size(73, 16);
@@ -142,7 +141,7 @@ namespace PassGen
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Label4.Font = new Font("Arial", 10.0f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label4.Location = new Point(9, 52);
             Label4.Name = "Label4";
             Label4.Size = new Size(78, 16);

@@ -81,7 +81,7 @@ namespace PassGen
         private void Form1_Load(object sender, EventArgs e)
         {
             TextBox2.Text = My.MySettingsProperty.Settings.AllowedChar;
-            Label3.Text = "Copyright (c) PassGen " + Conversions.ToString(System.DateTime.Now.Year) + " All right reserved";
+            Label3.Text = "Copyright (c) PassGen " + DateTime.Now.Year + " All right reserved";
             possibleChars = My.MySettingsProperty.Settings.AllowedChar;
             // Puts the bar back at the saved length read in the constructor.
             TrackBar1.Value = len;
@@ -104,7 +104,7 @@ namespace PassGen
             {
                 return;
             }
-            Label4.Text = "Length: (" + Conversions.ToString(TrackBar1.Value) + ")";
+            Label4.Text = "Length: (" + TrackBar1.Value + ")";
             // Saves the length on every change of the bar, so the last position persists between
             // runs.
             My.MySettingsProperty.Settings.PassLenght = TrackBar1.Value;
